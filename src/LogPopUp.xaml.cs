@@ -14,10 +14,9 @@ namespace QuataVel
             // Creates RTB from the XAML, so it must run before RTB is used.
             InitializeComponent();
             //output the string on the poop up
-            Run r = new Run(text);
             // A Run must sit inside a block before the document accepts it.
             Paragraph p = new Paragraph();
-            p.Inlines.Add(r);
+            p.Inlines.Add(new Run(text));
             RTB.Document.Blocks.Add(p);
         }
     }
